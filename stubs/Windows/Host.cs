@@ -155,7 +155,7 @@ namespace Windows.UI.Xaml
             var children = new List<object>();
             foreach (PropertyInfo property in element.GetType().GetProperties())
             {
-                object value = property.GetIndexParameters().Length == 0 ? property.GetValue(element) : null;
+                object value = property.GetValue(element);
                 if (value == null)
                     continue;
                 if (property.Name == "ItemsSource")
