@@ -35,7 +35,7 @@ namespace DateTimeRangeNavigatorDemo.DateTimeRangeNavigatorDemo_XamlTypeInfo
             if (result != null)
             {
                 _xamlTypeCacheByName.Add(result.FullName, result);
-                _xamlTypeCacheByType.Add((global::System.Type)result.UnderlyingType, result);
+                _xamlTypeCacheByType.Add(result.UnderlyingType, result);
             }
             return result;
         }
@@ -71,7 +71,7 @@ namespace DateTimeRangeNavigatorDemo.DateTimeRangeNavigatorDemo_XamlTypeInfo
             if (result != null)
             {
                 _xamlTypeCacheByName.Add(result.FullName, result);
-                _xamlTypeCacheByType.Add((global::System.Type)result.UnderlyingType, result);
+                _xamlTypeCacheByType.Add(result.UnderlyingType, result);
             }
             return result;
         }
