@@ -64,10 +64,10 @@ namespace DateTimeRangeNavigatorDemo.DateTimeRangeNavigatorDemo_XamlTypeInfo
                 xamlType = userType;
                 break;
 
-            case 7: // System.Double
+            case 7: // System.String
                 xamlType = new XamlSystemBaseType(typeName, type);
                 break;
-            case 8: // System.Boolean
+            case 8: // System.Double
                 xamlType = new XamlSystemBaseType(typeName, type);
                 break;
             case 9: // Syncfusion.UI.Xaml.Charts.SfChart
@@ -104,7 +104,7 @@ namespace DateTimeRangeNavigatorDemo.DateTimeRangeNavigatorDemo_XamlTypeInfo
                 userType.AddMemberName("Column");
                 xamlType = userType;
                 break;
-            case 11: // Windows.UI.Xaml.Thickness
+            case 11: // Windows.UI.Xaml.Controls.Control
                 xamlType = new XamlSystemBaseType(typeName, type);
                 break;
             case 12: // Syncfusion.UI.Xaml.Charts.ChartSeriesCollection
@@ -222,7 +222,7 @@ namespace DateTimeRangeNavigatorDemo.DateTimeRangeNavigatorDemo_XamlTypeInfo
                 userType.AddMemberName("Stroke");
                 xamlType = userType;
                 break;
-            case 27: // Windows.UI.Xaml.Media.Brush
+            case 27: // Windows.UI.Xaml.DependencyObject
                 xamlType = new XamlSystemBaseType(typeName, type);
                 break;
             case 28:
@@ -230,7 +230,7 @@ namespace DateTimeRangeNavigatorDemo.DateTimeRangeNavigatorDemo_XamlTypeInfo
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
-            case 29: // System.Int32
+            case 29: // Windows.UI.Xaml.Media.Brush
                 xamlType = new XamlSystemBaseType(typeName, type);
                 break;
             case 30:
@@ -243,7 +243,7 @@ namespace DateTimeRangeNavigatorDemo.DateTimeRangeNavigatorDemo_XamlTypeInfo
                 userType.AddEnumValue("Custom", Syncfusion.UI.Xaml.Charts.ChartColorPalette.Custom);
                 xamlType = userType;
                 break;
-            case 32: // Syncfusion.UI.Xaml.Charts.ColorModel
+            case 32: // System.Collections.IEnumerable
                 userType = new XamlUserType(this, typeName, type, null);
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
@@ -388,7 +388,7 @@ namespace DateTimeRangeNavigatorDemo.DateTimeRangeNavigatorDemo_XamlTypeInfo
             case 48: // Windows.UI.Xaml.Controls.ContentControl
                 xamlType = new XamlSystemBaseType(typeName, type);
                 break;
-            case 49: // Windows.UI.Xaml.DataTemplate
+            case 49: // Windows.UI.Xaml.Thickness
                 xamlType = new XamlSystemBaseType(typeName, type);
                 break;
             case 50: // Syncfusion.UI.Xaml.Charts.AnnotationCollection
@@ -431,7 +431,7 @@ namespace DateTimeRangeNavigatorDemo.DateTimeRangeNavigatorDemo_XamlTypeInfo
                 userType.AddMemberName("Foreground");
                 xamlType = userType;
                 break;
-            case 54: // Windows.UI.Xaml.UIElement
+            case 54: // Windows.UI.Xaml.FrameworkElement
                 xamlType = new XamlSystemBaseType(typeName, type);
                 break;
             case 55: // Syncfusion.UI.Xaml.Charts.ToolTipLabelPlacement
@@ -477,7 +477,7 @@ namespace DateTimeRangeNavigatorDemo.DateTimeRangeNavigatorDemo_XamlTypeInfo
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
-            case 61: // System.String
+            case 61: // Windows.Foundation.Rect
                 xamlType = new XamlSystemBaseType(typeName, type);
                 break;
             case 62: // Syncfusion.UI.Xaml.Charts.ChartVisibleSeriesCollection
